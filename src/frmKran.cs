@@ -366,7 +366,7 @@ namespace Übung_Kran
 			{
 				intGrenze = pnlKranBasis.Location.Y;
 			}
-			if (pnlKranBasis.Location.Y < intGrenze)
+			if (pnlRadRechts.Location.Y < intGrenze)
 			{
 				intGrenze = pnlRadRechts.Location.Y;
 			}
@@ -392,9 +392,9 @@ namespace Übung_Kran
 			{
 				intGrenze = pnlKranBasis.Location.Y + pnlKranBasis.Height;
 			}
-			if (pnlKranBasis.Location.Y + pnlKranBasis.Height > intGrenze)
+			if (pnlRadRechts.Location.Y + pnlRadRechts.Height > intGrenze)
 			{
-				intGrenze = pnlRadRechts.Location.Y + pnlKranBasis.Height;
+				intGrenze = pnlRadRechts.Location.Y + pnlRadRechts.Height;
 			}
 			return intGrenze;
 		}

@@ -242,7 +242,7 @@ namespace Übung_Kran
 				tmrHakenHoch.Enabled = true;
 		}
 
-		private void tmrKakenEin_Tick(object sender, EventArgs e)
+		private void tmrHakenHoch_Tick(object sender, EventArgs e)
 		{
 			// With the start height 70 and steps of 3, the hook stops at 31, because the next step
 			// would give 28.
@@ -262,7 +262,7 @@ namespace Übung_Kran
 				tmrHakenRunter.Enabled = true;
 		}
 
-		private void tmrHakenAus_Tick(object sender, EventArgs e)
+		private void tmrHakenRunter_Tick(object sender, EventArgs e)
 		{
 			// Only the height changes while Y stays, so the hook grows downward until its bottom
 			// would reach ground Y + 20.
@@ -715,11 +715,11 @@ namespace Übung_Kran
 			// 
 			// tmrHakenHoch
 			// 
-			this.tmrHakenHoch.Tick += new System.EventHandler(this.tmrKakenEin_Tick);
+			this.tmrHakenHoch.Tick += new System.EventHandler(this.tmrHakenHoch_Tick);
 			// 
 			// tmrHakenRunter
 			// 
-			this.tmrHakenRunter.Tick += new System.EventHandler(this.tmrHakenAus_Tick);
+			this.tmrHakenRunter.Tick += new System.EventHandler(this.tmrHakenRunter_Tick);
 			// 
 			// trcSpeed
 			// 
